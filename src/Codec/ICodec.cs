@@ -1,0 +1,11 @@
+namespace Codec
+{
+    public interface ICodec
+    {
+        /// <summary>
+        /// Decode reverses Encode: short samples become bytes and back.
+        /// </summary>
+        byte[] Encode(short[] data);
+        short[] Decode(byte[] data);
+    }
+}

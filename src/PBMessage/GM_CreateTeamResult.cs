@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace PBMessage
+{
+    /// <summary>
+    /// Single required result code, which is written even when it is 0.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"GM_CreateTeamResult")]
+    public class GM_CreateTeamResult : IExtensible
+    {
+        private uint _result;
+        [ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = DataFormat.TwosComplement)]
+        public uint result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}
