@@ -1,4 +1,3 @@
-using ncmd;
 using UnityEngine;
 
 public enum IntensifyAttributeResult

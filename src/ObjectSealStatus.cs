@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using ncmd;
 
 // 封印状态
 public enum ObjectSealStatus

@@ -14,3 +14,17 @@ public enum NetMotionState
 	NMS_DirctionChange		= 3,		//  方向改变
 	NMS_MotionEnd			= 4,			//  动作结束
 }
+
+/// <summary>
+/// The role's motion, handed to a MotionDelegate; the client's scene code holds its members.
+/// </summary>
+public class RoleMotion
+{
+}
+
+/// <summary>
+/// The kind of motion that a MotionEventDelegate receives; the client's tables name the values.
+/// </summary>
+public enum RoleMotionType
+{
+}

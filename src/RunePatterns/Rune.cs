@@ -12,4 +12,18 @@ namespace RunePatterns
     {
         void ChangeRuneClip(CRuneData data);
     }
+
+    /// <summary>
+    /// The rune kind that IAddRuneClip receives.
+    /// </summary>
+    public enum RuneType
+    {
+    }
+
+    /// <summary>
+    /// A rune's data, handed whole to IChangeRuneClip.
+    /// </summary>
+    public class CRuneData
+    {
+    }
 }

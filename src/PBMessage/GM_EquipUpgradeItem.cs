@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace PBMessage
+{
+    /// <summary>
+    /// Nested in GM_AllEquipUpgrade and GM_EquipUpgradeReturn. Its fields are the server's and declared
+    /// nowhere here: each one it sends is kept in the extension object, written again unchanged, and
+    /// read by tag with Extensible.GetValue.
+    /// </summary>
+    [Serializable, ProtoContract(Name="GM_EquipUpgradeItem")]
+    public class GM_EquipUpgradeItem : IExtensible
+    {
+        public GM_EquipUpgradeItem()
+        {
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}
