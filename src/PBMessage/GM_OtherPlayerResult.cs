@@ -43,7 +43,7 @@ namespace PBMessage
         /// <summary>
         /// Null means no guild data was sent, so readers must check for null before use.
         /// </summary>
-        [ProtoBuf.ProtoMember(5, IsRequired=false, Name="ganginfo", DataFormat=ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(5, IsRequired=false, Name="ganginfo", DataFormat=ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GM_GangInfoResult ganginfo
         {
             get

@@ -43,7 +43,7 @@ namespace PBMessage
         /// Optional message field. When null it is left out of the bytes, and it reads back as null
         /// when absent.
         /// </summary>
-        [ProtoBuf.ProtoMember(3, IsRequired=false, Name="m_info", DataFormat=ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(3, IsRequired=false, Name="m_info", DataFormat=ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GMLogServerInfo m_info
         {
             get
